@@ -1,0 +1,16 @@
+using System.Windows.Forms;
+using AngleSharp;
+using AngleSharp.Dom;
+using AngleSharp.Html.Parser;
+using Mapster;
+using Microsoft.Web.WebView2.Core;
+using Newtonsoft.Json;
+using Sunny.UI;
+using Z.ExtensionMethods;
+
+namespace Obsalin
+{
+	public partial class FrmIndonetworkCoIdSetting : UIEditForm
+	{
+	}
+}
