@@ -6,7 +6,6 @@ using Mapster;
 using Microsoft.Web.WebView2.Core;
 using Newtonsoft.Json;
 using Sunny.UI;
-using Z.ExtensionMethods;
 
 namespace Obsalin
 {
