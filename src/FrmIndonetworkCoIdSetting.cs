@@ -1,3 +1,4 @@
+using Mapster;
 using Sunny.UI;
 using System;
 using System.Collections.Generic;
@@ -88,6 +89,7 @@ namespace Obsalin
         void btnOK_Click(object sender, EventArgs e)
         {
             var step = 0;
+            var cfg = Session.Cfg.Adapt<AppSettings>();
             try
             {
                 Session.Cfg.PhoneFormat = PhoneFormat.Text;
@@ -115,11 +117,14 @@ namespace Obsalin
                 Session.Cfg.IntervalDetailMin = Convert.ToInt32(IntervalDetailMin.Text);
                 Session.Cfg.IntervalDetailMax = Convert.ToInt32(IntervalDetailMax.Text);
                 Session.Cfg.FilterUrls = FilterUrls.Text;
-                Session.LastUpdate = DateTime.Now;
+                Session.LastUpdate = DateTime.UtcNow;
             }
             catch (Exception ex)
             {
                 App.Debug($"מצאתי שגיאה במחלקה FrmPresets בקובץ FrmPresets.cs בשלב{step} {ex.Message}", "Main Debug");
+                cfg.Adapt(Session.Cfg);
+                DialogResult = System.Windows.Forms.DialogResult.None;
+                System.Windows.Forms.MessageBox.Show(this, ex.Message, Text);
             }
         }
 

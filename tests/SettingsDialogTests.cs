@@ -1,6 +1,8 @@
 using Obsalin;
 using Sunny.UI;
+using System.Linq;
 using System.Reflection;
+using System.Windows.Forms;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
@@ -35,6 +37,34 @@ public class SettingsDialogTests
         Assert.Equal("ann", Session.Cfg.Username);
         Assert.Equal(30, Session.Cfg.IntervalDetailMax);
         Assert.True(Session.Cfg.IsSaveOnlyHasPhone);
+    }
+
+    [Fact]
+    public void OkWithANonNumericIntervalShowsTheErrorAndKeepsTheDialogAndTheSettings()
+    {
+        string shown = null;
+        var timer = new Timer { Interval = 100 };
+        timer.Tick += (sender, e) =>
+        {
+            var box = Application.OpenForms.Cast<Form>().FirstOrDefault(f => !(f is FrmIndonetworkCoIdSetting));
+            if (box == null) return;
+            timer.Stop();
+            shown = box.Text;
+            box.Close();
+        };
+        using (var form = Open())
+        {
+            Field<UITextBox>(form, "Username").Text = "ann";
+            Field<UITextBox>(form, "IntervalListMin").Text = "9";
+            Field<UITextBox>(form, "IntervalNextPageMax").Text = "abc";
+            timer.Start();
+            form.AcceptButton.PerformClick();
+            timer.Dispose();
+            Assert.Equal(form.Text, shown);
+            Assert.Equal(DialogResult.None, form.DialogResult);
+        }
+        Assert.Equal("", Session.Cfg.Username);
+        Assert.Equal(1, Session.Cfg.IntervalListMin);
     }
 
     [Fact]
