@@ -26,17 +26,17 @@ namespace Obsalin
             this.LblInterval = new Sunny.UI.UILabel();
             this.LblIntervalList = new Sunny.UI.UILabel();
             this.IntervalListMin = new Sunny.UI.UITextBox();
-            this.uiLabel11 = new Sunny.UI.UILabel();
+            this.LblDash1 = new Sunny.UI.UILabel();
             this.IntervalListMax = new Sunny.UI.UITextBox();
             this.LblSecond1 = new Sunny.UI.UILabel();
             this.LblIntervalNextPage = new Sunny.UI.UILabel();
             this.IntervalNextPageMin = new Sunny.UI.UITextBox();
-            this.uiLabel7 = new Sunny.UI.UILabel();
+            this.LblDash2 = new Sunny.UI.UILabel();
             this.IntervalNextPageMax = new Sunny.UI.UITextBox();
             this.LblSecond2 = new Sunny.UI.UILabel();
             this.LblIntervalDetail = new Sunny.UI.UILabel();
             this.IntervalDetailMin = new Sunny.UI.UITextBox();
-            this.uiLabel1 = new Sunny.UI.UILabel();
+            this.LblDash3 = new Sunny.UI.UILabel();
             this.IntervalDetailMax = new Sunny.UI.UITextBox();
             this.LblSecond3 = new Sunny.UI.UILabel();
             this.BtnReset = new Sunny.UI.UISymbolButton();
@@ -71,17 +71,17 @@ namespace Obsalin
             this.TabOptions.Controls.Add(this.LblInterval);
             this.TabOptions.Controls.Add(this.LblIntervalList);
             this.TabOptions.Controls.Add(this.IntervalListMin);
-            this.TabOptions.Controls.Add(this.uiLabel11);
+            this.TabOptions.Controls.Add(this.LblDash1);
             this.TabOptions.Controls.Add(this.IntervalListMax);
             this.TabOptions.Controls.Add(this.LblSecond1);
             this.TabOptions.Controls.Add(this.LblIntervalNextPage);
             this.TabOptions.Controls.Add(this.IntervalNextPageMin);
-            this.TabOptions.Controls.Add(this.uiLabel7);
+            this.TabOptions.Controls.Add(this.LblDash2);
             this.TabOptions.Controls.Add(this.IntervalNextPageMax);
             this.TabOptions.Controls.Add(this.LblSecond2);
             this.TabOptions.Controls.Add(this.LblIntervalDetail);
             this.TabOptions.Controls.Add(this.IntervalDetailMin);
-            this.TabOptions.Controls.Add(this.uiLabel1);
+            this.TabOptions.Controls.Add(this.LblDash3);
             this.TabOptions.Controls.Add(this.IntervalDetailMax);
             this.TabOptions.Controls.Add(this.LblSecond3);
             this.TabOptions.Controls.Add(this.BtnReset);
@@ -138,11 +138,11 @@ namespace Obsalin
             this.IntervalListMin.Location = new System.Drawing.Point(150, 202);
             this.IntervalListMin.Size = new System.Drawing.Size(50, 25);
             // 
-            // uiLabel11
+            // LblDash1
             // 
-            this.uiLabel11.Location = new System.Drawing.Point(205, 205);
-            this.uiLabel11.Size = new System.Drawing.Size(15, 23);
-            this.uiLabel11.Text = "-";
+            this.LblDash1.Location = new System.Drawing.Point(205, 205);
+            this.LblDash1.Size = new System.Drawing.Size(15, 23);
+            this.LblDash1.Text = "-";
             // 
             // IntervalListMax
             // 
@@ -164,11 +164,11 @@ namespace Obsalin
             this.IntervalNextPageMin.Location = new System.Drawing.Point(150, 237);
             this.IntervalNextPageMin.Size = new System.Drawing.Size(50, 25);
             // 
-            // uiLabel7
+            // LblDash2
             // 
-            this.uiLabel7.Location = new System.Drawing.Point(205, 240);
-            this.uiLabel7.Size = new System.Drawing.Size(15, 23);
-            this.uiLabel7.Text = "-";
+            this.LblDash2.Location = new System.Drawing.Point(205, 240);
+            this.LblDash2.Size = new System.Drawing.Size(15, 23);
+            this.LblDash2.Text = "-";
             // 
             // IntervalNextPageMax
             // 
@@ -190,11 +190,11 @@ namespace Obsalin
             this.IntervalDetailMin.Location = new System.Drawing.Point(150, 272);
             this.IntervalDetailMin.Size = new System.Drawing.Size(50, 25);
             // 
-            // uiLabel1
+            // LblDash3
             // 
-            this.uiLabel1.Location = new System.Drawing.Point(205, 275);
-            this.uiLabel1.Size = new System.Drawing.Size(15, 23);
-            this.uiLabel1.Text = "-";
+            this.LblDash3.Location = new System.Drawing.Point(205, 275);
+            this.LblDash3.Size = new System.Drawing.Size(15, 23);
+            this.LblDash3.Text = "-";
             // 
             // IntervalDetailMax
             // 

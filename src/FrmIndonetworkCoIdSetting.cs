@@ -23,14 +23,14 @@ namespace Obsalin
         private UILabel LblSecond1;
         private UITextBox IntervalListMin;
         private UILabel LblIntervalList;
-        private UILabel uiLabel11;
+        private UILabel LblDash1;
         private UITextBox IntervalListMax;
-        private UILabel uiLabel7;
+        private UILabel LblDash2;
         private UITextBox IntervalNextPageMax;
         private UILabel LblSecond2;
         private UITextBox IntervalNextPageMin;
         private UILabel LblIntervalNextPage;
-        private UILabel uiLabel1;
+        private UILabel LblDash3;
         private UITextBox IntervalDetailMax;
         private UILabel LblSecond3;
         private UITextBox IntervalDetailMin;
@@ -194,7 +194,7 @@ namespace Obsalin
                     FilterPhoneInitial.Text = "045-698";
                 }
 
-                var regex = PhoneFormat.Text.GetBetween("x", "yz");
+                var separator = PhoneFormat.Text.GetBetween("x", "yz");
 
                 if (FilterPhoneInitial.Text != "")
                 {
@@ -202,7 +202,7 @@ namespace Obsalin
                     var newPrefixes = new List<string>();
                     foreach (var prefix in prefixes)
                     {
-                        newPrefixes.Add(regex + prefix + regex);
+                        newPrefixes.Add(separator + prefix + separator);
                     }
                     message = string.Join(", ", newPrefixes);
                 }
