@@ -20,20 +20,18 @@ namespace Obsalin
         public AppPlugin(Account account, object frmMenu)
         {
             Account = account;
-            FrmPlugin = new FrmEmlakjetCom(account, (dynamic)frmMenu);
+            FrmPlugin = new FrmEmlakjetCom(account, (Form)frmMenu);
             // Built second because it receives FrmPlugin.
-            FrmTemplate = new FrmTemplate(account, (dynamic)frmMenu, FrmPlugin);
+            FrmTemplate = new FrmTemplate(account, (Form)frmMenu, FrmPlugin);
         }
 
         public string Name()
         {
             // Joins the account code, a decoded string and the account id.
-            return string.Concat(new string[3]
-            {
+            return string.Concat(
                 Account.Code,
                 global::Module1.SERT("\uF129", 20771072),
-                Account.Id,
-            });
+                Account.Id);
         }
 
         public FrmTemplate PluginForm()
@@ -53,10 +51,9 @@ namespace Obsalin
 
         public async Task Start()
         {
-            AppPlugin appPlugin = this;
             // With no await, the work window starts synchronously and the task returns already
             // complete.
-            appPlugin.FrmPlugin.Start();
+            FrmPlugin.Start();
         }
     }
 }
